@@ -1,0 +1,14 @@
+namespace Obsalin
+{
+    public class Lead
+    {
+    }
+
+    public class LeadTarget
+    {
+    }
+
+    public class Log
+    {
+    }
+}
