@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
 using Obsalin;
 using Xunit;
@@ -57,6 +59,121 @@ namespace LeadCollector.Tests
                 Assert.False(Find<TextBox>(frm, "Password").Enabled);
                 Assert.Contains(frm, App.TranslateForms);
             }
+        }
+
+        [Fact]
+        public void PhonePrefixesAndFormatAreStoredAndRewriteTheInfo()
+        {
+            AppSession session = NewSession();
+            using (FrmVivastreetBeSetting frm = Open(session))
+            {
+                TextBox prefixes = Find<TextBox>(frm, "FilterPhoneInitial");
+                Label info = Find<Label>(frm, "FilterPhoneInitialInfo");
+                // The prefixes are typed with the separator that SetFilterPhoneInitial splits on.
+                prefixes.Text = "470\uE58748";
+                Assert.Equal("470\uE58748", session.Cfg.FilterPhoneInitial);
+                Assert.StartsWith("470", info.Text);
+                Assert.Contains("48", info.Text);
+                Assert.DoesNotContain("\uE587", info.Text, StringComparison.Ordinal);
+                Assert.EndsWith(Texts.PhoneInitial, info.Text);
+
+                ComboBox format = Find<ComboBox>(frm, "PhoneFormat");
+                format.SelectedIndex = -1;
+                Assert.Equal("", session.Cfg.PhoneFormat);
+                Assert.DoesNotContain("470", info.Text);
+                format.SelectedIndex = 0;
+                Assert.Equal(new AppSettings().PhoneFormat, session.Cfg.PhoneFormat);
+                Assert.StartsWith("470", info.Text);
+            }
+        }
+
+        [Fact]
+        public void TickingSaveOnlyHasPhoneStoresIt()
+        {
+            AppSession session = NewSession();
+            using (FrmVivastreetBeSetting frm = Open(session))
+            {
+                CheckBox box = Find<CheckBox>(frm, "IsSaveOnlyHasPhone");
+                box.Checked = true;
+                Assert.True(session.Cfg.IsSaveOnlyHasPhone);
+                box.Checked = false;
+                Assert.False(session.Cfg.IsSaveOnlyHasPhone);
+            }
+        }
+
+        [Fact]
+        public void ResetPutsTheDefaultsBack()
+        {
+            using (FrmVivastreetBeSetting frm = Open(NewSession()))
+            {
+                Find<TextBox>(frm, "IntervalListMin").Text = "7";
+                Find<TextBox>(frm, "IntervalDetailMax").Text = "30";
+                Find<TextBox>(frm, "FilterUrls").Text = "x.example";
+                Find<CheckBox>(frm, "IsSaveOnlyHasPhone").Checked = true;
+                Find<Button>(frm, "BtnReset").PerformClick();
+                AppSettings defaults = new AppSettings();
+                Assert.Equal(defaults.IntervalListMin.ToString(), Find<TextBox>(frm, "IntervalListMin").Text);
+                Assert.Equal(defaults.IntervalDetailMax.ToString(), Find<TextBox>(frm, "IntervalDetailMax").Text);
+                Assert.Equal(defaults.FilterUrls, Find<TextBox>(frm, "FilterUrls").Text);
+                Assert.Equal(defaults.IsSaveOnlyHasPhone, Find<CheckBox>(frm, "IsSaveOnlyHasPhone").Checked);
+            }
+        }
+
+        [Fact]
+        public void OkWritesEveryBoxIntoTheSettings()
+        {
+            AppSession session = NewSession();
+            session.LastUpdate = DateTime.MinValue;
+            using (FrmVivastreetBeSetting frm = Open(session))
+            {
+                string[] boxes = { "IntervalListMin", "IntervalListMax", "IntervalNextPageMin", "IntervalNextPageMax", "IntervalDetailMin", "IntervalDetailMax" };
+                for (int i = 0; i < boxes.Length; i++)
+                    Find<TextBox>(frm, boxes[i]).Text = (i + 2).ToString();
+                Find<TextBox>(frm, "FilterPhoneInitial").Text = "470";
+                Find<CheckBox>(frm, "IsSaveOnlyHasPhone").Checked = true;
+                Find<TextBox>(frm, "FilterUrls").Text = "a.example,b.example";
+                Find<Button>(frm, "btnOK").PerformClick();
+
+                AppSettings cfg = session.Cfg;
+                Assert.Equal(new[] { 2, 3, 4, 5, 6, 7 }, new[] { cfg.IntervalListMin, cfg.IntervalListMax, cfg.IntervalNextPageMin, cfg.IntervalNextPageMax, cfg.IntervalDetailMin, cfg.IntervalDetailMax });
+                Assert.Equal(new AppSettings().PhoneFormat, cfg.PhoneFormat);
+                Assert.Equal("470", cfg.FilterPhoneInitial);
+                Assert.True(cfg.IsSaveOnlyHasPhone);
+                Assert.Equal("a.example,b.example", cfg.FilterUrls);
+                Assert.NotEqual(DateTime.MinValue, session.LastUpdate);
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void OkWithAnIntervalThatIsNoNumberLogsTheStepAndStopsThere()
+        {
+            AppSession session = NewSession();
+            session.LastUpdate = DateTime.MinValue;
+            TextWriter console = Console.Out;
+            StringWriter output = new StringWriter();
+            using (FrmVivastreetBeSetting frm = Open(session))
+            {
+                Find<CheckBox>(frm, "IsSaveOnlyHasPhone").Checked = true;
+                Find<TextBox>(frm, "IntervalListMin").Text = "abc";
+                Find<TextBox>(frm, "IntervalListMax").Text = "8";
+                Find<TextBox>(frm, "FilterUrls").Text = "a.example";
+                Console.SetOut(output);
+                try
+                {
+                    Find<Button>(frm, "btnOK").PerformClick();
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                }
+            }
+            string message = Assert.Throws<FormatException>(() => Convert.ToInt32("abc")).Message;
+            Assert.Contains("3. " + message, output.ToString());
+            Assert.True(session.Cfg.IsSaveOnlyHasPhone);
+            Assert.Equal(5, session.Cfg.IntervalListMax);
+            Assert.Equal("", session.Cfg.FilterUrls);
+            Assert.Equal(DateTime.MinValue, session.LastUpdate);
         }
     }
 }
