@@ -125,11 +125,13 @@ namespace Obsalin
 
                 Session.Cfg.FilterUrls = FilterUrls.Text;
 
-                Session.LastUpdate = System.DateTime.Now;
+                Session.LastUpdate = System.DateTime.UtcNow;
             }
             catch (Exception ex)
             {
                 App.Debug(string.Format("{0}. {1}", i, ex.Message), "揯揈揀揉");
+                DialogResult = DialogResult.None;
+                MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -176,7 +178,7 @@ namespace Obsalin
 
             LblInterval.Text = ct.Interval;
 
-            LblIntervalList.Text = ct.GetDetail;
+            LblIntervalList.Text = ct.GetList;
             LblIntervalNextPage.Text = ct.NextPage;
             LblIntervalDetail.Text = ct.GetDetail;
 

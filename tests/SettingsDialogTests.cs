@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Obsalin;
 using Xunit;
@@ -146,18 +147,30 @@ namespace LeadCollector.Tests
         }
 
         [Fact]
-        public void OkWithAnIntervalThatIsNoNumberLogsTheStepAndStopsThere()
+        public void OkWithAnIntervalThatIsNoNumberShowsTheErrorAndKeepsTheDialogOpen()
         {
             AppSession session = NewSession();
             session.LastUpdate = DateTime.MinValue;
             TextWriter console = Console.Out;
             StringWriter output = new StringWriter();
+            string caption = null;
             using (FrmVivastreetBeSetting frm = Open(session))
             {
                 Find<CheckBox>(frm, "IsSaveOnlyHasPhone").Checked = true;
                 Find<TextBox>(frm, "IntervalListMin").Text = "abc";
                 Find<TextBox>(frm, "IntervalListMax").Text = "8";
                 Find<TextBox>(frm, "FilterUrls").Text = "a.example";
+                // Closes the error box that the failed OK shows, and keeps its caption.
+                Timer timer = new Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != frm);
+                    if (box == null) return;
+                    caption = box.Text;
+                    timer.Stop();
+                    box.Close();
+                };
+                timer.Start();
                 Console.SetOut(output);
                 try
                 {
@@ -166,8 +179,11 @@ namespace LeadCollector.Tests
                 finally
                 {
                     Console.SetOut(console);
+                    timer.Dispose();
                 }
+                Assert.Equal(DialogResult.None, frm.DialogResult);
             }
+            Assert.Equal(Texts.Options, caption);
             string message = Assert.Throws<FormatException>(() => Convert.ToInt32("abc")).Message;
             Assert.Contains("3. " + message, output.ToString());
             Assert.True(session.Cfg.IsSaveOnlyHasPhone);
