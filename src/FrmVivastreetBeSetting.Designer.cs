@@ -298,7 +298,7 @@ namespace Obsalin
             this.ClientSize = new System.Drawing.Size(560, 400);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmVivastreetBeSetting";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmVivastreetBeSetting_Load);
             this.PhoneFormat.SelectedIndexChanged += new System.EventHandler(this.PhoneFormat_SelectedIndexChanged);
             this.FilterPhoneInitial.TextChanged += new System.EventHandler(this.FilterPhoneInitial_TextChanged);
             this.IsSaveOnlyHasPhone.CheckedChanged += new System.EventHandler(this.IsSaveOnlyHasPhone_CheckedChanged);

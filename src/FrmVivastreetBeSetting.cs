@@ -70,7 +70,7 @@ namespace Obsalin
                 SetFilterPhoneInitial();
         }
 
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmVivastreetBeSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
 
