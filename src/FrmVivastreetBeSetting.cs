@@ -169,7 +169,7 @@ namespace Obsalin
             TabOptions.Text = ct.Options;
             TabFilters.Text = ct.Filters;
 
-            LblLogin.Text = ct.Login; ;
+            LblLogin.Text = ct.Login;
             LblUsername.Text = ct.Username;
             LblPassword.Text = ct.Password;
 
@@ -217,7 +217,7 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                App.Debug("" + ex.Message, "뭒뭥뭥뭸뭥");
+                App.Debug(ex.Message, "뭒뭥뭥뭸뭥");
             }
 
             FilterPhoneInitialInfo.Text = s + "\uDCBB\uDCB5" + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
